@@ -1,0 +1,28 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace GarraNix.EFaturaGarraNix {
+    [Serializable]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.4084.0")]
+    [XmlType(Namespace = "http://tempuri.org/")]
+    public class CheckUserRequest : REQUEST {
+        private GIBUSER uSERField;
+
+        /// <remarks/>
+        [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified, Order = 0)]
+        public GIBUSER USER {
+            get {
+                return this.uSERField;
+            }
+            set {
+                this.uSERField = value;
+                this.RaisePropertyChanged("USER");
+            }
+        }
+    }
+}

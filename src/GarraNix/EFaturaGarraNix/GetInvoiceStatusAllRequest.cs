@@ -1,0 +1,28 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace GarraNix.EFaturaGarraNix {
+    [Serializable]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.4084.0")]
+    [XmlType(Namespace = "http://tempuri.org/")]
+    public class GetInvoiceStatusAllRequest : REQUEST {
+        private string[] uUIDField;
+
+        /// <remarks/>
+        [XmlElement("UUID", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, DataType = "token", Order = 0)]
+        public string[] UUID {
+            get {
+                return this.uUIDField;
+            }
+            set {
+                this.uUIDField = value;
+                this.RaisePropertyChanged("UUID");
+            }
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace GarraNix.EFaturaGarraNix {
+    [Serializable]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.4084.0")]
+    [XmlType(Namespace = "http://tempuri.org/")]
+    public class MarkEnvelopeRequest : REQUEST {
+        private MarkEnvelopeRequestMARK mARKField;
+
+        /// <remarks/>
+        [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified, Order = 0)]
+        public MarkEnvelopeRequestMARK MARK {
+            get {
+                return this.mARKField;
+            }
+            set {
+                this.mARKField = value;
+                this.RaisePropertyChanged("MARK");
+            }
+        }
+    }
+}

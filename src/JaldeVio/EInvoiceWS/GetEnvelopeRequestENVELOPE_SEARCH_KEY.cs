@@ -1,0 +1,62 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace JaldeVio.EInvoiceWS {
+    [GeneratedCode("svcutil", "4.8.3928.0")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [Serializable]
+    [XmlType(AnonymousType = true, Namespace = "http://schemas.i2i.com/ei/wsdl")]
+    public class GetEnvelopeRequestENVELOPE_SEARCH_KEY {
+        [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified, Order = 0)]
+        public int LIMIT { get; set; }
+
+        [XmlIgnore]
+        public bool LIMITSpecified { get; set; }
+
+        [XmlElement(DataType = "normalizedString", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, Order = 1)]
+        public string IDENTIFIER { get; set; }
+
+        [XmlElement(DataType = "token", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, Order = 2)]
+        public string FROM { get; set; }
+
+        [XmlElement(DataType = "token", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, Order = 3)]
+        public string TO { get; set; }
+
+        [XmlElement(DataType = "date", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, Order = 4)]
+        public System.DateTime START_DATE { get; set; }
+
+        [XmlIgnore]
+        public bool START_DATESpecified { get; set; }
+
+        [XmlElement(DataType = "date", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, Order = 5)]
+        public System.DateTime END_DATE { get; set; }
+
+        [XmlIgnore]
+        public bool END_DATESpecified { get; set; }
+
+        [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified, Order = 6)]
+        public bool READ_INCLUDED { get; set; }
+
+        [XmlIgnore]
+        public bool READ_INCLUDEDSpecified { get; set; }
+
+        [XmlElement(DataType = "token", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, Order = 7)]
+        public string DIRECTION { get; set; }
+
+        [XmlElement(DataType = "token", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, Order = 8)]
+        public string SENDER { get; set; }
+
+        [XmlElement(DataType = "token", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, Order = 9)]
+        public string RECEIVER { get; set; }
+
+        [XmlElement(DataType = "token", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, Order = 10)]
+        public string TYPE { get; set; }
+
+        [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified, Order = 11)]
+        public GetEnvelopeRequestENVELOPE_SEARCH_KEYELEMENT ELEMENT { get; set; }
+    }
+}

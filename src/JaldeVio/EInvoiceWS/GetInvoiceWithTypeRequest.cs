@@ -1,0 +1,36 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+
+namespace JaldeVio.EInvoiceWS {
+    [GeneratedCode("svcutil", "4.8.3928.0")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [Serializable]
+    [XmlType(Namespace = "http://schemas.i2i.com/ei/wsdl")]
+    public class GetInvoiceWithTypeRequest : REQUEST {
+        private string hEADER_ONLYField;
+
+        public GetInvoiceWithTypeRequest() {
+            this.hEADER_ONLYField = "N";
+        }
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified, Order = 0)]
+        public GetInvoiceWithTypeRequestINVOICE_SEARCH_KEY INVOICE_SEARCH_KEY { get; set; }
+
+        [DefaultValue("N")]
+        [XmlElement(DataType = "token", Form = XmlSchemaForm.Unqualified, Order = 1)]
+        public string HEADER_ONLY {
+            get {
+                return this.hEADER_ONLYField;
+            }
+
+            set {
+                this.hEADER_ONLYField = value;
+            }
+        }
+    }
+}
