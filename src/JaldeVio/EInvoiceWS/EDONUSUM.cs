@@ -48,18 +48,6 @@ namespace JaldeVio.EInvoiceWS {
         public EInvoiceWSPortClient() {
         }
         
-        public EInvoiceWSPortClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public EInvoiceWSPortClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public EInvoiceWSPortClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
         public EInvoiceWSPortClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }

@@ -13,12 +13,6 @@ namespace SelnoRo.IntegrationService
     {
         public IntegrationServiceSoapClient() { }
 
-        public IntegrationServiceSoapClient(string endpointConfigurationName) : base(endpointConfigurationName) { }
-
-        public IntegrationServiceSoapClient(string endpointConfigurationName, string remoteAddress) : base(endpointConfigurationName, remoteAddress) { }
-
-        public IntegrationServiceSoapClient(string endpointConfigurationName, EndpointAddress remoteAddress) : base(endpointConfigurationName, remoteAddress) { }
-
         public IntegrationServiceSoapClient(System.ServiceModel.Channels.Binding binding, EndpointAddress remoteAddress) : base(binding, remoteAddress) { }
 
         [EditorBrowsable(EditorBrowsableState.Advanced)]

@@ -1,0 +1,22 @@
+namespace EDMEFaturaService.EIrsaliyeGarraNix {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class ZALMEZO_GetDespatchRequestMessage {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public GetDespatchRequest GetDespatchRequest;
+        
+        public ZALMEZO_GetDespatchRequestMessage() {
+        }
+        
+        public ZALMEZO_GetDespatchRequestMessage(GetDespatchRequest GetDespatchRequest) {
+            this.GetDespatchRequest = GetDespatchRequest;
+        }
+    }
+}

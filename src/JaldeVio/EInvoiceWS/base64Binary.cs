@@ -1,0 +1,17 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace JaldeVio.EInvoiceWS {
+    [GeneratedCode("svcutil", "4.8.3928.0")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [Serializable]
+    [XmlType(Namespace = "http://schemas.i2i.com/ei/entity")]
+    public class base64Binary {
+        [XmlText(DataType = "base64Binary")]
+        public byte[] Value { get; set; }
+    }
+}

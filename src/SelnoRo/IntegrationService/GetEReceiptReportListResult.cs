@@ -1,0 +1,10 @@
+namespace SelnoRo.IntegrationService {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetEReceiptReportListResult", Namespace="http://tempuri.org/")]
+    public class GetEReceiptReportListResult {
+    }
+}
