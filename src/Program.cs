@@ -1724,15 +1724,15 @@ internal static class EDonusum
                 HEADER_ONLY = "Y",
                 INVOICE_SEARCH_KEY = anahtar
             });
-            // A null answer or a null list gives an empty list for gelen and giden, but an error
-            // for durum.
-            if (r == null || r.INVOICE == null)
+            // A null answer or a null list gives an empty list for gelen and giden. For durum a
+            // null answer is an error, and a null list (as an empty one arrives) is not found.
+            if (r == null || (r.INVOICE == null && islem != "durum"))
             {
                 return islem == "durum" ? Hata("durum bilgisi alinamadi") : Liste(new List<string>());
             }
             if (islem == "durum")
             {
-                if (r.INVOICE.Length == 0)
+                if (r.INVOICE == null || r.INVOICE.Length == 0)
                 {
                     anahtar.DIRECTION = "IN";
                     r = client.GetInvoice(new JaldeVio.EInvoiceWS.GetInvoiceRequest
