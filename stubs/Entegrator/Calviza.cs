@@ -140,9 +140,7 @@ public class CvFatura : CvServis, ICvFatura
     string Engel(Hesap h, string uuid)
     {
         var b = h == null ? null : Bul(h, uuid, null, "eFatura", "eArsiv");
-        return h == null ? OturumYok : b == null ? BelgeYok : b.Tur != "eFatura" ? "e-Arsiv faturasina yanit verilmez"
-            : b.AliciVkn != h.Vkn ? "Belgeye yalniz alicisi yanit verebilir"
-            : b.Durum != "GONDERILDI" ? "Belgeye artik yanit verilemez: " + b.DurumAciklama : null;
+        return h == null ? OturumYok : Depo.YanitEngeli(b, h);
     }
 
     public F.LoginResponse1 Login(F.LoginRequest1 request)
@@ -158,7 +156,7 @@ public class CvFatura : CvServis, ICvFatura
         var r = request.SendInvoiceRequest;
         var f = r.INVOICE?.FirstOrDefault();
         string hata = Kaydet(r.REQUEST_HEADER?.SESSION_ID, "eFatura", f?.CONTENT?.Value, f?.UUID, r.RECEIVER?.vkn, r.SERI_PREFIX, out var b);
-        if (b?.Profil == "EARSIVFATURA") b.Tur = "eArsiv";
+        if (b != null) b.Tur = Depo.FaturaTuru(b.Profil);
         return new(new F.SendInvoiceResponse { INVOICE_ID = b?.No, REQUEST_RETURN = Donus(hata), ERROR_TYPE = Sorun(hata) });
     }
 
@@ -201,7 +199,7 @@ public class CvFatura : CvServis, ICvFatura
         var faturalar = r.INVOICE ?? Array.Empty<F.INVOICE>();
         string hata = faturalar.Length == 0 ? BelgeYok : null;
         for (int i = 0; hata == null && i < faturalar.Length; i++)
-            hata = Engel(h, faturalar[i].UUID) ?? depo.Yanitla(Bul(h, faturalar[i].UUID, true, "eFatura"), h, r.STATUS == "KABUL", r.DESCRIPTION?.ElementAtOrDefault(i));
+            hata = h == null ? OturumYok : depo.Yanitla(Bul(h, faturalar[i].UUID, null, "eFatura", "eArsiv"), h, r.STATUS == "KABUL", r.DESCRIPTION?.ElementAtOrDefault(i));
         return new(new F.SendInvoiceResponseWithServerSignResponse { REQUEST_RETURN = Donus(hata), ERROR_TYPE = Sorun(hata) });
     }
 

@@ -132,12 +132,21 @@ public class Depo
         }
     }
 
+    /// <summary>Faturanin turu: EARSIVFATURA profilinde e-Arsiv, yoksa e-Fatura.</summary>
+    public static string FaturaTuru(string profil) => profil == "EARSIVFATURA" ? "eArsiv" : "eFatura";
+
+    /// <summary>Hesabin bu belgeye neden yanit veremedigi; verebiliyorsa null.</summary>
+    public static string YanitEngeli(Belge b, Hesap hesap) =>
+        b == null ? "Belge bulunamadi"
+        : b.Tur == "eArsiv" ? "e-Arsiv faturasina yanit verilmez"
+        : b.AliciVkn != hesap.Vkn ? "Belgeye yalniz alicisi yanit verebilir"
+        : b.Durum != "GONDERILDI" ? "Belgeye artik yanit verilemez: " + b.DurumAciklama : null;
+
     /// <summary>Alicinin kabul ya da red yaniti; yapilamiyorsa nedeni doner.</summary>
     public string Yanitla(Belge b, Hesap hesap, bool kabul, string aciklama)
     {
-        if (b == null) return "Belge bulunamadi";
-        if (b.AliciVkn != hesap.Vkn) return "Belgeye yalniz alicisi yanit verebilir";
-        if (b.Durum != "GONDERILDI") return "Belgeye artik yanit verilemez: " + b.DurumAciklama;
+        string engel = YanitEngeli(b, hesap);
+        if (engel != null) return engel;
         b.Durum = kabul ? "KABUL" : "RED";
         b.Yanit = b.Durum;
         b.YanitAciklama = aciklama;

@@ -212,10 +212,10 @@ public class DpFatura : DpServis, IDpFatura
     }
 
     public F.InvoiceInfoResult AcceptInvoice(string Ticket, string UUID) =>
-        Islem(Ticket, UUID, (h, b) => b.Tur != "eFatura" ? "e-Arsiv faturasina yanit verilmez" : depo.Yanitla(b, h, true, null));
+        Islem(Ticket, UUID, (h, b) => depo.Yanitla(b, h, true, null));
 
     public F.InvoiceInfoResult RejectInvoice(string Ticket, string UUID, string Reason) =>
-        Islem(Ticket, UUID, (h, b) => b.Tur != "eFatura" ? "e-Arsiv faturasina yanit verilmez" : depo.Yanitla(b, h, false, Reason));
+        Islem(Ticket, UUID, (h, b) => depo.Yanitla(b, h, false, Reason));
 
     public F.CustomerInfoResult CheckCustomerTaxId(string Ticket, string TaxIdOrPersonalId)
     {

@@ -91,7 +91,7 @@ public static class SuperEntegrator
         {
             var b = Bul(depo, h, Metin(g, "invoiceUUID"), "eFatura", "eArsiv");
             string tip = Metin(g, "responseType");
-            return Sonuc(b == null ? BelgeYok : b.Tur == "eArsiv" ? "e-Arsiv faturasina yanit verilmez"
+            return Sonuc(b == null ? BelgeYok
                 : tip != "Accept" && tip != "Reject" ? "responseType Accept ya da Reject olmali"
                 : depo.Yanitla(b, h, tip == "Accept", Metin(g, "responseMessage")));
         });
@@ -117,7 +117,7 @@ public static class SuperEntegrator
         if ((ad == "DespatchAdvice") != irsaliye)
             return Hata(irsaliye ? "despatchAdviceData bir DespatchAdvice olmali" : "Irsaliye SendDespatchAdvice ile gonderilir");
         string tur = irsaliye ? "eSevk" : ad == "CreditNote" ? "eMustahsil"
-            : kok.Elements().FirstOrDefault(e => e.Name.LocalName == "ProfileID")?.Value.Trim() == "EARSIVFATURA" ? "eArsiv" : "eFatura";
+            : Depo.FaturaTuru(kok.Elements().FirstOrDefault(e => e.Name.LocalName == "ProfileID")?.Value.Trim());
         try
         {
             var b = depo.Kaydet(Kanal, tur, h, icerik, onek: onek);

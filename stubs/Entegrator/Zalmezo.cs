@@ -91,7 +91,7 @@ public abstract class ZmServis
         try
         {
             var b = depo.Kaydet(Kanal, tur, h, icerik, uuid, alici, no);
-            if (tur == "eFatura" && b.Profil == "EARSIVFATURA") b.Tur = "eArsiv";
+            if (tur == "eFatura") b.Tur = Depo.FaturaTuru(b.Profil);
             return b;
         }
         catch (System.Xml.XmlException e) { throw new FaultException("UBL okunamadi: " + e.Message); }
@@ -115,7 +115,6 @@ public abstract class ZmServis
         {
             var b = depo.Bul(Kanal, y.Uuid, h);
             string hata = b == null || !turler.Contains(b.Tur) ? BelgeYok
-                : b.Tur == "eArsiv" ? "e-Arsiv faturasina yanit verilmez"
                 : y.Durum != "KABUL" && y.Durum != "RED" ? "Gecersiz yanit durumu: " + y.Durum
                 : depo.Yanitla(b, h, y.Durum == "KABUL", y.Aciklama);
             return hata == null ? null : y.Uuid + ": " + hata;
