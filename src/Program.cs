@@ -2140,8 +2140,16 @@ internal static class EDonusum
                     REQUEST_HEADER = baslik,
                     UUID = new[] { ettn }
                 });
-                // Only a null answer is treated as failure here; the return code is not examined.
                 if (r == null) return Hata("yanit alinamadi");
+                if (r.REQUEST_RETURN != null && r.REQUEST_RETURN.RETURN_CODE != 0)
+                {
+                    return Hata(IziUyariMus(r.REQUEST_RETURN));
+                }
+                string sorun = IziSorunMus(r.ERROR_TYPE);
+                if (sorun.Length > 0)
+                {
+                    return Hata(sorun);
+                }
                 return Basarili(ettn, "Iptal edildi");
             }
 

@@ -138,12 +138,21 @@ public class CalvizaTests
     }
 
     [Fact]
+    public void IkinciMustahsilIptaliSunucununNedeniyleReddedilir()
+    {
+        string uuid = Gonder("eMustahsil").Uuid;
+        Basarili("Iptal edildi", Calistir("eMustahsil", "iptal", ettn: uuid));
+        Hatali("Belge zaten iptal edilmis", Calistir("eMustahsil", "iptal", ettn: uuid));
+    }
+
+    [Fact]
     public void MukellefHesaplardanOkunur()
     {
         var (kod, cevap) = Calistir("eFatura", "mukellef", sorguVkn: Ubl.Beta);
         Assert.Equal(0, kod);
         var k = Assert.Single(cevap.GetProperty("kayitlar").EnumerateArray());
         Assert.Equal(("Beta Gida Ltd. Sti.", "urn:mail:pk@beta.com.tr"), (k.Metin("unvan"), k.Metin("postaKutusu")));
+        Assert.Equal(("KAMU", "2016-09-01", "DESPATCHADVICE"), (k.Metin("tip"), k.Metin("kayitTarihi"), k.Metin("belgeTuru")));
         Assert.Empty(Calistir("eFatura", "mukellef", sorguVkn: "3333333333").Cevap.GetProperty("kayitlar").EnumerateArray());
     }
 
