@@ -324,6 +324,7 @@ public class ZmMustahsil : ZmServis, IZmMustahsil
                 string hata = depo.Iptal(b?.Tur == "eMustahsil" ? b : null, h);
                 return hata == null ? null : m.UUID + ": " + hata;
             }).Where(s => s != null).ToArray();
-        return new(new M.CancelMMResponse { REQUEST_RETURN = new M.REQUEST_RETURNType { RETURN_CODE = Kod(uyarilar), WARNINGS = uyarilar } });
+        if (uyarilar.Length > 0) throw new FaultException(string.Join(" | ", uyarilar));
+        return new(new M.CancelMMResponse { REQUEST_RETURN = new M.REQUEST_RETURNType() });
     }
 }

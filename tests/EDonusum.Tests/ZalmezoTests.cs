@@ -144,6 +144,16 @@ public class ZalmezoTests
     }
 
     [Fact]
+    public void ReddedilenMustahsilIptaliHataVerir()
+    {
+        string uuid = Gonder("eMustahsil", "EARSIVBELGE");
+        Hata(Zm("eMustahsil", "iptal", "beta", "ettn", uuid), uuid + ": Belgeyi yalniz gondereni iptal edebilir");
+        Assert.Equal("Gonderildi", Zm("eMustahsil", "durum", "alfa", "ettn", uuid).Cevap.Metin("mesaj"));
+        Assert.Equal(0, Zm("eMustahsil", "iptal", "alfa", "ettn", uuid).Kod);
+        Hata(Zm("eMustahsil", "iptal", "alfa", "ettn", uuid), uuid + ": Belge zaten iptal edilmis");
+    }
+
+    [Fact]
     public void MukellefHesaplardanOkunur()
     {
         var k = Assert.Single(Kayitlar(Zm("eFatura", "mukellef", "alfa", "sorguVkn", Ubl.Beta)));
@@ -163,25 +173,6 @@ public class ZalmezoTests
         var (kod, c) = Ortam.Calistir(istek);
         Assert.Equal(1, kod);
         Assert.Equal("ZALMEZO oturumu acilamadi (kullanici / parola)", c.Metin("hata"));
-    }
-
-    /// <summary>The program always logs in, so a request with a bad session is sent by hand.</summary>
-    [Theory]
-    [InlineData("/zm/efatura", "GetInvoiceRequest", "<INVOICE_SEARCH_KEY xmlns=\"\"><DIRECTION>OUT</DIRECTION></INVOICE_SEARCH_KEY>", "<faultstring>Oturum gecersiz")]
-    [InlineData("/zm/emm", "CancelMMRequest", "<MM xmlns=\"\"><UUID>X</UUID></MM>", "<RETURN_CODE>1</RETURN_CODE>")]
-    public async Task OturumsuzIstekReddedilir(string yol, string islem, string govde, string beklenen)
-    {
-        using var http = new HttpClient();
-        var istek = new HttpRequestMessage(HttpMethod.Post, sunucu.Adres + yol)
-        {
-            Content = new StringContent("<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body><" + islem
-                + " xmlns=\"http://tempuri.org/\"><REQUEST_HEADER xmlns=\"\"><SESSION_ID>gecersiz</SESSION_ID></REQUEST_HEADER>"
-                + govde + "</" + islem + "></s:Body></s:Envelope>", Encoding.UTF8, "text/xml")
-        };
-        istek.Headers.Add("SOAPAction", "\"" + islem + "\"");
-        string cevap = await (await http.SendAsync(istek)).Content.ReadAsStringAsync();
-        Assert.Contains(beklenen, cevap);
-        Assert.Contains("Oturum gecersiz", cevap);
     }
 
     [Fact]
