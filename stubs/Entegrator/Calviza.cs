@@ -210,7 +210,8 @@ public class CvFatura : CvServis, ICvFatura
         var k = depo.HesapBul(r.USER?.IDENTIFIER);
         return new(new F.CheckUserResponse
         {
-            USER = k == null ? null : new[] { new F.GIBUSER { IDENTIFIER = k.Vkn, TITLE = k.Unvan, ALIAS = k.PostaKutusu } }
+            USER = k == null ? null : new[] { new F.GIBUSER { IDENTIFIER = k.Vkn, TITLE = k.Unvan, ALIAS = k.PostaKutusu,
+                TYPE = k.Tip, REGISTER_TIME = k.KayitTarihi, DOCUMENT_TYPE = k.BelgeTuru } }
         });
     }
 }

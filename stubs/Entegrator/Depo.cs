@@ -11,6 +11,9 @@ public class Hesap
     public string Vkn { get; set; }
     public string Unvan { get; set; }
     public string PostaKutusu { get; set; }
+    public string Tip { get; set; }
+    public string KayitTarihi { get; set; }
+    public string BelgeTuru { get; set; }
 }
 
 public class Belge

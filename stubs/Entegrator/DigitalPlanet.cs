@@ -226,7 +226,8 @@ public class DpFatura : DpServis, IDpFatura
             ServiceResult = F.Result.Successful,
             CustomerInfoList = new[]
             {
-                new F.CustomerInfo { IsExist = k != null, TaxIdOrPersonalId = TaxIdOrPersonalId, Name = k?.Unvan, Alias = k?.PostaKutusu }
+                new F.CustomerInfo { IsExist = k != null, TaxIdOrPersonalId = TaxIdOrPersonalId, Name = k?.Unvan, Alias = k?.PostaKutusu,
+                    Type = k?.Tip, RegisterTime = k == null ? default : DateTime.Parse(k.KayitTarihi, CultureInfo.InvariantCulture) }
             }
         };
     }

@@ -195,7 +195,8 @@ public class ZmFatura : ZmServis, IZmFatura
         var r = request.CheckUserRequest;
         Oturum(r?.REQUEST_HEADER?.SESSION_ID);
         var k = depo.HesapBul(r.USER?.IDENTIFIER);
-        return new(k == null ? null : new[] { new F.GIBUSER { IDENTIFIER = k.Vkn, TITLE = k.Unvan, ALIAS = k.PostaKutusu } });
+        return new(k == null ? null : new[] { new F.GIBUSER { IDENTIFIER = k.Vkn, TITLE = k.Unvan, ALIAS = k.PostaKutusu,
+            TYPE = k.Tip, REGISTER_TIME = k.KayitTarihi, DOCUMENTTYPE = k.BelgeTuru } });
     }
 }
 

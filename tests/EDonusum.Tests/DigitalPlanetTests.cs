@@ -145,6 +145,7 @@ public class DigitalPlanetTests
         var k = Assert.Single(cevap.GetProperty("kayitlar").EnumerateArray());
         Assert.Equal("Beta Gida Ltd. Sti.", k.Metin("unvan"));
         Assert.Equal("urn:mail:pk@beta.com.tr", k.Metin("postaKutusu"));
+        Assert.Equal(("KAMU", "2016-09-01"), (k.Metin("tip"), k.Metin("kayitTarihi")));
         (kod, cevap) = Calistir("alfa", "eFatura", "mukellef", ("sorguVkn", "9999999999"));
         Assert.Empty(cevap.GetProperty("kayitlar").EnumerateArray());
     }

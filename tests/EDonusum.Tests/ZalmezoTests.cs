@@ -160,6 +160,7 @@ public class ZalmezoTests
         Assert.Equal(Ubl.Beta, k.Metin("vkn"));
         Assert.Equal("Beta Gida Ltd. Sti.", k.Metin("unvan"));
         Assert.Equal("urn:mail:pk@beta.com.tr", k.Metin("postaKutusu"));
+        Assert.Equal(("KAMU", "2016-09-01", "DESPATCHADVICE"), (k.Metin("tip"), k.Metin("kayitTarihi"), k.Metin("belgeTuru")));
         Assert.Empty(Kayitlar(Zm("eFatura", "mukellef", "alfa", "sorguVkn", "3333333333")));
     }
 
