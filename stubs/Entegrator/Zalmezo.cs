@@ -316,15 +316,14 @@ public class ZmMustahsil : ZmServis, IZmMustahsil
     public M.ZALMEZO_CancelMMResponseMessage CancelMM(M.ZALMEZO_CancelMMRequestMessage request)
     {
         var r = request.CancelMMRequest;
-        var h = depo.Oturum(r?.REQUEST_HEADER?.SESSION_ID);
-        string[] uyarilar = h == null ? new[] { OturumYok }
-            : r.MM == null || r.MM.Length == 0 ? new[] { "Iptal edilecek makbuz yok" }
-            : r.MM.Select(m =>
-            {
-                var b = depo.Bul(Kanal, m.UUID, h);
-                string hata = depo.Iptal(b?.Tur == "eMustahsil" ? b : null, h);
-                return hata == null ? null : m.UUID + ": " + hata;
-            }).Where(s => s != null).ToArray();
+        var h = Oturum(r?.REQUEST_HEADER?.SESSION_ID);
+        if (r.MM == null || r.MM.Length == 0) throw new FaultException("Iptal edilecek makbuz yok");
+        string[] uyarilar = r.MM.Select(m =>
+        {
+            var b = depo.Bul(Kanal, m.UUID, h);
+            string hata = depo.Iptal(b?.Tur == "eMustahsil" ? b : null, h);
+            return hata == null ? null : m.UUID + ": " + hata;
+        }).Where(s => s != null).ToArray();
         if (uyarilar.Length > 0) throw new FaultException(string.Join(" | ", uyarilar));
         return new(new M.CancelMMResponse { REQUEST_RETURN = new M.REQUEST_RETURNType() });
     }
