@@ -2370,6 +2370,12 @@ internal static class EDonusum
                     MM = new[] { new GarraNix.EMmGarraNix.MM { UUID = ettn } }
                 });
                 if (r == null) return Hata("yanit alinamadi");
+                if (r.REQUEST_RETURN != null && r.REQUEST_RETURN.RETURN_CODE != 0)
+                {
+                    return Hata("ZALMEZO yanit kodu " + r.REQUEST_RETURN.RETURN_CODE
+                        + (r.REQUEST_RETURN.WARNINGS != null && r.REQUEST_RETURN.WARNINGS.Length > 0
+                            ? ": " + string.Join(" | ", r.REQUEST_RETURN.WARNINGS) : ""));
+                }
                 return Basarili(ettn, "Iptal edildi");
             }
 
