@@ -260,12 +260,12 @@ internal static class EDonusum
         ((HttpTransportBindingElement)tasima).MaxReceivedMessageSize = 32 << 20;
         ((HttpTransportBindingElement)tasima).MaxBufferSize = 32 << 20;
         // The encoder must come before the transport element in a CustomBinding.
-        var bagama = new CustomBinding(kodlayici, tasima);
-        bagama.SendTimeout = TimeSpan.FromSeconds(90);
-        bagama.ReceiveTimeout = TimeSpan.FromSeconds(90);
-        bagama.OpenTimeout = TimeSpan.FromSeconds(30);
-        bagama.CloseTimeout = TimeSpan.FromSeconds(30);
-        return bagama;
+        var baglama = new CustomBinding(kodlayici, tasima);
+        baglama.SendTimeout = TimeSpan.FromSeconds(90);
+        baglama.ReceiveTimeout = TimeSpan.FromSeconds(90);
+        baglama.OpenTimeout = TimeSpan.FromSeconds(30);
+        baglama.CloseTimeout = TimeSpan.FromSeconds(30);
+        return baglama;
     }
 
     static int Icerik(byte[] veri, string bicim)
@@ -1450,18 +1450,18 @@ internal static class EDonusum
         // Success is decided in this order: isSuccess "true", then status "Success", then, only
         // when isSuccess is absent, httpStatusCode "OK", "200" or "201". A body with none of these
         // flags and no message, or only the message "Success", also counts as success.
-        string letarusHttp = Alan(cevap, "httpStatusCode");
+        string httpDurumu = Alan(cevap, "httpStatusCode");
         string durum = Alan(cevap, "status");
         if (string.Equals(basari, "true", StringComparison.OrdinalIgnoreCase)) return true;
         if (string.Equals(durum, "Success", StringComparison.OrdinalIgnoreCase)) return true;
         if (basari.Length == 0 &&
-            (string.Equals(letarusHttp, "OK", StringComparison.OrdinalIgnoreCase) || letarusHttp == "200" || letarusHttp == "201"))
+            (string.Equals(httpDurumu, "OK", StringComparison.OrdinalIgnoreCase) || httpDurumu == "200" || httpDurumu == "201"))
         {
             return true;
         }
         neden = Alan(cevap, "resultMessage");
         if (neden.Length == 0) neden = Alan(cevap, "errorMessage");
-        if (basari.Length == 0 && letarusHttp.Length == 0 &&
+        if (basari.Length == 0 && httpDurumu.Length == 0 &&
             (neden.Length == 0 || string.Equals(neden, "Success", StringComparison.OrdinalIgnoreCase)))
         {
             neden = "";
