@@ -332,14 +332,14 @@ internal static class EDonusum
     // Ek ayarlar
     // ------------------------------------------------------------------
 
-    static DpEkBilgi DpEk = new DpEkBilgi();
+    static EkBilgi Ek = new EkBilgi();
     static IziEkBilgi IziEk = new IziEkBilgi();
     static string IndirBicim = "UBL";
     static string IndirYon = "giden";
     static string IslemTur = "";
     static decimal IslemTutar = 0;
 
-    private class DpEkBilgi
+    private class EkBilgi
     {
         public string BasTarih, BitTarih, Aciklama, KarsiPk, SablonKodu;
     }
@@ -377,7 +377,7 @@ internal static class EDonusum
             string aliciEposta = Alan(json, "aliciEposta");
             string belgeNo = Alan(json, "belgeNo");
 
-            var dp = new DpEkBilgi
+            var ek = new EkBilgi
             {
                 BasTarih = Alan(json, "basTarih"),
                 BitTarih = Alan(json, "bitTarih"),
@@ -407,7 +407,7 @@ internal static class EDonusum
                 return Hata("bu belge turu desteklenmiyor: " + tur);
             }
 
-            // The taxpayer lookup runs before DpEk is assigned and reads none of the Ek settings.
+            // The taxpayer lookup runs before Ek is assigned and reads none of the Ek settings.
             if (islem == "mukellef")
             {
                 return Mukellef(entegrator, url, Alan(json, "girisUrl"), firmaKodu, kullanici, parola, Alan(json, "sorguVkn"));
@@ -421,9 +421,9 @@ internal static class EDonusum
                 }
             }
 
-            // DpEk must be set before any integrator method, since their list, reply and template
-            // steps read DpEk.BasTarih, BitTarih, Aciklama, KarsiPk and SablonKodu.
-            DpEk = dp;
+            // Ek must be set before any integrator method, since their list, reply and template
+            // steps read Ek.BasTarih, BitTarih, Aciklama, KarsiPk and SablonKodu.
+            Ek = ek;
 
             if (entegrator == "digitalplanet")
             {
@@ -557,8 +557,8 @@ internal static class EDonusum
 
             if (islem == "gelen" || islem == "giden")
             {
-                DateTime bas = TarihCoz(DpEk.BasTarih, DateTime.Today.AddDays(-30));
-                DateTime bit = TarihCoz(DpEk.BitTarih, DateTime.Today);
+                DateTime bas = TarihCoz(Ek.BasTarih, DateTime.Today.AddDays(-30));
+                DateTime bit = TarihCoz(Ek.BitTarih, DateTime.Today);
                 var satirlar = new List<string>();
                 // The range is queried in 80-day windows. An error in any window returns Hata and
                 // drops the rows already gathered.
@@ -614,8 +614,8 @@ internal static class EDonusum
             {
                 if (ettn.Length == 0) return Hata("ETTN bos");
                 var r = islem == "kabul"
-                    ? client.AcceptDespatch(oturum, ettn, mapKodu, DpEk.Aciklama)
-                    : client.RejectDespatch(oturum, ettn, mapKodu, DpEk.Aciklama);
+                    ? client.AcceptDespatch(oturum, ettn, mapKodu, Ek.Aciklama)
+                    : client.RejectDespatch(oturum, ettn, mapKodu, Ek.Aciklama);
                 if (r == null) return Hata("yanit alinamadi");
                 if (r.ServiceResult != 0)
                 {
@@ -720,8 +720,8 @@ internal static class EDonusum
 
             if (islem == "gelen" || islem == "giden")
             {
-                DateTime bas = TarihCoz(DpEk.BasTarih, DateTime.Today.AddDays(-30));
-                DateTime bit = TarihCoz(DpEk.BitTarih, DateTime.Today);
+                DateTime bas = TarihCoz(Ek.BasTarih, DateTime.Today.AddDays(-30));
+                DateTime bit = TarihCoz(Ek.BitTarih, DateTime.Today);
                 var satirlar = new List<string>();
                 foreach (DateTime[] pencere in Pencereler(bas, bit, 80))
                 {
@@ -790,7 +790,7 @@ internal static class EDonusum
                 if (ettn.Length == 0) return Hata("ETTN bos");
                 var r = islem == "kabul"
                     ? client.AcceptInvoice(oturum, ettn)
-                    : client.RejectInvoice(oturum, ettn, DpEk.Aciklama);
+                    : client.RejectInvoice(oturum, ettn, Ek.Aciklama);
                 if (r == null) return Hata("yanit alinamadi");
                 if (r.ServiceResult != 0)
                 {
@@ -903,9 +903,9 @@ internal static class EDonusum
                 {
                     LIMIT = 200,
                     LIMITSpecified = true,
-                    START_DATE = TarihCoz(DpEk.BasTarih, DateTime.Today.AddDays(-30)),
+                    START_DATE = TarihCoz(Ek.BasTarih, DateTime.Today.AddDays(-30)),
                     START_DATESpecified = true,
-                    END_DATE = TarihCoz(DpEk.BitTarih, DateTime.Today),
+                    END_DATE = TarihCoz(Ek.BitTarih, DateTime.Today),
                     END_DATESpecified = true,
                     READ_INCLUDED = true,
                     READ_INCLUDEDSpecified = true,
@@ -951,7 +951,7 @@ internal static class EDonusum
                 resp.RESPONSELINES = new[] {
                     new EDMEFaturaService.EIrsaliyeGarraNix.DESPATCHRESPONSELINE
                     {
-                        REJECTREASON = DpEk.Aciklama.Length > 0 ? DpEk.Aciklama : "Reddedildi"
+                        REJECTREASON = Ek.Aciklama.Length > 0 ? Ek.Aciklama : "Reddedildi"
                     }
                 };
             }
@@ -1136,9 +1136,9 @@ internal static class EDonusum
                 READ_INCLUDEDSpecified = true
             };
             anahtar.DIRECTION = islem == "gelen" ? "IN" : "OUT";
-            anahtar.START_DATE = TarihCoz(DpEk.BasTarih, DateTime.Today.AddDays(-30));
+            anahtar.START_DATE = TarihCoz(Ek.BasTarih, DateTime.Today.AddDays(-30));
             anahtar.START_DATESpecified = true;
-            anahtar.END_DATE = TarihCoz(DpEk.BitTarih, DateTime.Today);
+            anahtar.END_DATE = TarihCoz(Ek.BitTarih, DateTime.Today);
             anahtar.END_DATESpecified = true;
             var faturalar = client.GetInvoice(new GarraNix.EFaturaGarraNix.GetInvoiceRequest
             {
@@ -1182,7 +1182,7 @@ internal static class EDonusum
                     STATUS = islem == "kabul" ? "KABUL" : "RED",
                     INVOICE = new[] { new GarraNix.EFaturaGarraNix.INVOICE { UUID = ettn } },
                     DESCRIPTION = new[] {
-                        DpEk.Aciklama.Length > 0 ? DpEk.Aciklama
+                        Ek.Aciklama.Length > 0 ? Ek.Aciklama
                             : (islem == "kabul" ? "Kabul edildi" : "Reddedildi")
                     }
                 });
@@ -1248,7 +1248,7 @@ internal static class EDonusum
                 var satirlar = new List<string>();
                 // Windows are 170 days long. A status query also walks every window in the range
                 // and keeps only the row whose UUID matches ettn, ignoring case.
-                foreach (var p in Pencereler(TarihCoz(DpEk.BasTarih, DateTime.Today.AddDays(-30)), TarihCoz(DpEk.BitTarih, DateTime.Today), 170))
+                foreach (var p in Pencereler(TarihCoz(Ek.BasTarih, DateTime.Today.AddDays(-30)), TarihCoz(Ek.BitTarih, DateTime.Today), 170))
                 {
                     string girdi = "{\"startDate\":\"" + p[0].ToString("yyyy-MM-dd") + "\",\"endDate\":\""
                         + p[1].ToString("yyyy-MM-dd") + "\",\"filterDateType\":\"DocumentDate\"}";
@@ -1339,7 +1339,7 @@ internal static class EDonusum
             bool despatch = tur == "eSevk";
             string listeUc = url.TrimEnd('/') + (despatch ? "/Document/GetDespatchAdviceList" : "/Document/GetInvoiceList");
             var satirlar = new List<string>();
-            foreach (var p in Pencereler(TarihCoz(DpEk.BasTarih, DateTime.Today.AddDays(-30)), TarihCoz(DpEk.BitTarih, DateTime.Today), 170))
+            foreach (var p in Pencereler(TarihCoz(Ek.BasTarih, DateTime.Today.AddDays(-30)), TarihCoz(Ek.BitTarih, DateTime.Today), 170))
             {
                 DateTime basTarih = p[0];
                 DateTime bitTarih = p[1];
@@ -1377,7 +1377,7 @@ internal static class EDonusum
         {
             // Irsaliye icin ayri kabul / red uclari, fatura icin SendInvoiceResponse.
             if (ettn.Length == 0) return Hata("ETTN bos");
-            string aciklama = DpEk.Aciklama.Length > 0 ? DpEk.Aciklama : (islem == "kabul" ? "Kabul edildi" : "Reddedildi");
+            string aciklama = Ek.Aciklama.Length > 0 ? Ek.Aciklama : (islem == "kabul" ? "Kabul edildi" : "Reddedildi");
             string ucAdi;
             string girdiY;
             if (tur == "eSevk")
@@ -1393,7 +1393,7 @@ internal static class EDonusum
                 // An invoice response needs the own mailbox (postaKutusu) and the counterpart
                 // alias (karsiPk). Empty values are sent as empty strings.
                 girdiY = "{\"senderGbAlias\":\"" + Kacis(postaKutusu)
-                    + "\",\"receiverPkAlias\":\"" + Kacis(DpEk.KarsiPk)
+                    + "\",\"receiverPkAlias\":\"" + Kacis(Ek.KarsiPk)
                     + "\",\"invoiceUUID\":\"" + Kacis(ettn)
                     + "\",\"responseType\":\"" + (islem == "kabul" ? "Accept" : "Reject")
                     + "\",\"responseMessage\":\"" + Kacis(aciklama) + "\"}";
@@ -1713,9 +1713,9 @@ internal static class EDonusum
                 anahtar.DIRECTION = islem == "gelen" ? "IN" : "OUT";
                 anahtar.DATE_TYPE = JaldeVio.EInvoiceWS.DATE_TYPE.ISSUE;
                 anahtar.DATE_TYPESpecified = true;
-                anahtar.START_DATE = TarihCoz(DpEk.BasTarih, DateTime.Today.AddDays(-30));
+                anahtar.START_DATE = TarihCoz(Ek.BasTarih, DateTime.Today.AddDays(-30));
                 anahtar.START_DATESpecified = true;
-                anahtar.END_DATE = TarihCoz(DpEk.BitTarih, DateTime.Today);
+                anahtar.END_DATE = TarihCoz(Ek.BitTarih, DateTime.Today);
                 anahtar.END_DATESpecified = true;
             }
             var r = client.GetInvoice(new JaldeVio.EInvoiceWS.GetInvoiceRequest
@@ -1805,7 +1805,7 @@ internal static class EDonusum
         {
             if (ettn.Length == 0) return Hata("ETTN bos");
             string durum = islem == "kabul" ? "KABUL" : "RED";
-            string aciklama = DpEk.Aciklama.Length > 0 ? DpEk.Aciklama : (islem == "kabul" ? "Kabul edildi" : "Reddedildi");
+            string aciklama = Ek.Aciklama.Length > 0 ? Ek.Aciklama : (islem == "kabul" ? "Kabul edildi" : "Reddedildi");
             var invoices = new[] { new JaldeVio.EInvoiceWS.INVOICE { UUID = ettn } };
             // The response is prepared first. If no application response comes back, the belge
             // cannot be answered and nothing is sent.
@@ -1910,9 +1910,9 @@ internal static class EDonusum
             else
             {
                 anahtar.DIRECTION = islem == "gelen" ? "IN" : "OUT";
-                anahtar.START_DATE = TarihCoz(DpEk.BasTarih, DateTime.Today.AddDays(-30));
+                anahtar.START_DATE = TarihCoz(Ek.BasTarih, DateTime.Today.AddDays(-30));
                 anahtar.START_DATESpecified = true;
-                anahtar.END_DATE = TarihCoz(DpEk.BitTarih, DateTime.Today);
+                anahtar.END_DATE = TarihCoz(Ek.BitTarih, DateTime.Today);
                 anahtar.END_DATESpecified = true;
             }
             var r = client.GetDespatchAdvice(new JaldeVio.EIrsaliyeWS.GetDespatchAdviceRequest
@@ -1966,7 +1966,7 @@ internal static class EDonusum
             {
                 REQUEST_HEADER = IziBaslikIrs(oturum),
                 STATUS = islem == "kabul" ? "KABUL" : "RED",
-                DESCRIPTION = DpEk.Aciklama.Length > 0 ? DpEk.Aciklama : (islem == "kabul" ? "Kabul edildi" : "Reddedildi"),
+                DESCRIPTION = Ek.Aciklama.Length > 0 ? Ek.Aciklama : (islem == "kabul" ? "Kabul edildi" : "Reddedildi"),
                 DESPATCHADVICE = new JaldeVio.EIrsaliyeWS.DESPATCHADVICE { UUID = ettn }
             });
             if (r == null)
@@ -2061,9 +2061,9 @@ internal static class EDonusum
                 }
                 else
                 {
-                    anahtar.START_DATE = TarihCoz(DpEk.BasTarih, DateTime.Today.AddDays(-30));
+                    anahtar.START_DATE = TarihCoz(Ek.BasTarih, DateTime.Today.AddDays(-30));
                     anahtar.START_DATESpecified = true;
-                    anahtar.END_DATE = TarihCoz(DpEk.BitTarih, DateTime.Today);
+                    anahtar.END_DATE = TarihCoz(Ek.BitTarih, DateTime.Today);
                     anahtar.END_DATESpecified = true;
                 }
                 var r = client.GetCreditNote(new JaldeVio.CreditNoteWS.GetCreditNoteRequest
@@ -2322,9 +2322,9 @@ internal static class EDonusum
                 }
                 else
                 {
-                    anahtar.START_DATE = TarihCoz(DpEk.BasTarih, DateTime.Today.AddDays(-30));
+                    anahtar.START_DATE = TarihCoz(Ek.BasTarih, DateTime.Today.AddDays(-30));
                     anahtar.START_DATESpecified = true;
-                    anahtar.END_DATE = TarihCoz(DpEk.BitTarih, DateTime.Today);
+                    anahtar.END_DATE = TarihCoz(Ek.BitTarih, DateTime.Today);
                     anahtar.END_DATESpecified = true;
                 }
                 var r = client.GetMM(new GarraNix.EMmGarraNix.GetMMRequest
@@ -2429,7 +2429,7 @@ internal static class EDonusum
                 byte[] zarf = new UTF8Encoding(false).GetBytes(xml);
                 // "-1" is passed when no map code is given.
                 string secenekMapKodu = mapKodu.Length > 0 ? mapKodu : "-1";
-                string sablon = DpEk != null ? DpEk.SablonKodu ?? "" : "";
+                string sablon = Ek != null ? Ek.SablonKodu ?? "" : "";
                 // Sablon kodu verildiyse sablonlu gonderim kullanilir.
                 var r = sablon.Length > 0
                     ? client.SendReceiptDataWithTemplateCode(oturum,
@@ -2463,7 +2463,7 @@ internal static class EDonusum
                 var satirlar = new List<string>();
                 // The range is queried in 80-day windows. An error in any window aborts the whole
                 // list.
-                foreach (var p in Pencereler(TarihCoz(DpEk.BasTarih, DateTime.Today.AddDays(-30)), TarihCoz(DpEk.BitTarih, DateTime.Today), 80))
+                foreach (var p in Pencereler(TarihCoz(Ek.BasTarih, DateTime.Today.AddDays(-30)), TarihCoz(Ek.BitTarih, DateTime.Today), 80))
                 {
                     var r = client.GetReceiptWithDate(oturum, p[0], p[1]);
                     if (r == null) return Hata("liste alinamadi");
