@@ -254,11 +254,11 @@ internal static class EDonusum
         var kodlayici = new TextMessageEncodingBindingElement(
             MessageVersion.CreateVersion(EnvelopeVersion.Soap12, AddressingVersion.None),
             Encoding.UTF8);
-        TransportBindingElement tasima = guvenli
-            ? (TransportBindingElement)new HttpsTransportBindingElement()
+        HttpTransportBindingElement tasima = guvenli
+            ? new HttpsTransportBindingElement()
             : new HttpTransportBindingElement();
-        ((HttpTransportBindingElement)tasima).MaxReceivedMessageSize = 32 << 20;
-        ((HttpTransportBindingElement)tasima).MaxBufferSize = 32 << 20;
+        tasima.MaxReceivedMessageSize = 32 << 20;
+        tasima.MaxBufferSize = 32 << 20;
         // The encoder must come before the transport element in a CustomBinding.
         var baglama = new CustomBinding(kodlayici, tasima);
         baglama.SendTimeout = TimeSpan.FromSeconds(90);
@@ -1341,10 +1341,8 @@ internal static class EDonusum
             var satirlar = new List<string>();
             foreach (var p in Pencereler(TarihCoz(Ek.BasTarih, DateTime.Today.AddDays(-30)), TarihCoz(Ek.BitTarih, DateTime.Today), 170))
             {
-                DateTime basTarih = p[0];
-                DateTime bitTarih = p[1];
-                string girdiL = "{\"startDate\":\"" + basTarih.ToString("yyyy-MM-dd") + "\",\"endDate\":\""
-                    + bitTarih.ToString("yyyy-MM-dd") + "\",\"filterDateType\":\"DocumentDate\""
+                string girdiL = "{\"startDate\":\"" + p[0].ToString("yyyy-MM-dd") + "\",\"endDate\":\""
+                    + p[1].ToString("yyyy-MM-dd") + "\",\"filterDateType\":\"DocumentDate\""
                     + ",\"documentDirection\":\"" + direction + "\"}";
                 string cevapL = RestCagri(listeUc, girdiL, belirtec);
                 string neden;
@@ -1505,7 +1503,7 @@ internal static class EDonusum
         }
         try
         {
-            using (var cevap = (System.Net.HttpWebResponse)istek.GetResponse())
+            using (var cevap = istek.GetResponse())
             using (var okuyucu = new StreamReader(cevap.GetResponseStream(), Encoding.UTF8))
             {
                 return okuyucu.ReadToEnd();
