@@ -534,7 +534,7 @@ internal static class EDonusum
                 var r = client.SendDespatchData(oturum, EIrsaliyeService.IntegrationService.FileType.UBL, zarf,
                     firmaKodu, mapKodu, postaKutusu);
                 if (r == null) return Hata("servisten bos cevap");
-                if (r.ServiceResult != 0)
+                if (r.ServiceResult != EIrsaliyeService.IntegrationService.Result.Successful)
                 {
                     return Hata(r.ServiceResultDescription + " (" + r.ServiceResult + ")");
                 }
@@ -568,7 +568,7 @@ internal static class EDonusum
                         ? client.GetAvailableDespatchesByDate(oturum, firmaKodu, pencere[0], pencere[1])
                         : client.GetAvailableSentDespatchesByIssueDate(oturum, firmaKodu, pencere[0], pencere[1]);
                     if (r == null) return Hata("liste alinamadi");
-                    if (r.ServiceResult != 0)
+                    if (r.ServiceResult != EIrsaliyeService.IntegrationService.Result.Successful)
                     {
                         return Hata(r.ServiceResultDescription + " (" + r.ServiceResult + ")");
                     }
@@ -600,7 +600,7 @@ internal static class EDonusum
                     : EIrsaliyeService.IntegrationService.Direction.Outgoing;
                 var r = client.GetDespatch(oturum, ettn, "UUID", direction, IndirBicim);
                 if (r == null) return Hata("belge alinamadi");
-                if (r.ServiceResult != 0)
+                if (r.ServiceResult != EIrsaliyeService.IntegrationService.Result.Successful)
                 {
                     return Hata(r.ServiceResultDescription + " (" + r.ServiceResult + ")");
                 }
@@ -617,7 +617,7 @@ internal static class EDonusum
                     ? client.AcceptDespatch(oturum, ettn, mapKodu, Ek.Aciklama)
                     : client.RejectDespatch(oturum, ettn, mapKodu, Ek.Aciklama);
                 if (r == null) return Hata("yanit alinamadi");
-                if (r.ServiceResult != 0)
+                if (r.ServiceResult != EIrsaliyeService.IntegrationService.Result.Successful)
                 {
                     return Hata(r.ServiceResultDescription + " (" + r.ServiceResult + ")");
                 }
@@ -693,7 +693,7 @@ internal static class EDonusum
                     if (r.Invoices != null && r.Invoices.Length > 0) uuid = r.Invoices[0].UUID;
                 }
 
-                if (sonuc != 0)
+                if (sonuc != EFaturaService.IntegrationService.Result.Successful)
                 {
                     return Hata(mesaj + " (" + sonuc + ")");
                 }
@@ -729,7 +729,7 @@ internal static class EDonusum
                         ? client.GetIncomingInvoicesByIssueDate(oturum, firmaKodu, pencere[0], pencere[1])
                         : client.GetAvailableSentInvoicesByIssueDate(oturum, firmaKodu, pencere[0], pencere[1]);
                     if (r == null) return Hata("liste alinamadi");
-                    if (r.ServiceResult != 0)
+                    if (r.ServiceResult != EFaturaService.IntegrationService.Result.Successful)
                     {
                         return Hata(r.ServiceResultDescription + " (" + r.ServiceResult + ")");
                     }
@@ -766,7 +766,7 @@ internal static class EDonusum
                 var r = client.CancelEArchiveInvoice(oturum, ettn, "UUID",
                     IslemTutar, DateTime.Today);
                 if (r == null) return Hata("yanit alinamadi");
-                if (r.ServiceResult != 0)
+                if (r.ServiceResult != EFaturaService.IntegrationService.Result.Successful)
                 {
                     return Hata(r.ServiceResultDescription + " (" + r.ServiceResult + ")");
                 }
@@ -778,7 +778,7 @@ internal static class EDonusum
                 if (ettn.Length == 0) return Hata("ETTN bos");
                 var r = client.GetInvoice(oturum, ettn);
                 if (r == null) return Hata("belge alinamadi");
-                if (r.ServiceResult != 0)
+                if (r.ServiceResult != EFaturaService.IntegrationService.Result.Successful)
                 {
                     return Hata(r.ServiceResultDescription + " (" + r.ServiceResult + ")");
                 }
@@ -792,7 +792,7 @@ internal static class EDonusum
                     ? client.AcceptInvoice(oturum, ettn)
                     : client.RejectInvoice(oturum, ettn, Ek.Aciklama);
                 if (r == null) return Hata("yanit alinamadi");
-                if (r.ServiceResult != 0)
+                if (r.ServiceResult != EFaturaService.IntegrationService.Result.Successful)
                 {
                     return Hata(r.ServiceResultDescription + " (" + r.ServiceResult + ")");
                 }
@@ -2437,7 +2437,7 @@ internal static class EDonusum
                         SelnoRo.IntegrationService.File.UBL, zarf,
                         firmaKodu, secenekMapKodu);
                 if (r == null) return Hata("servisten bos cevap");
-                if (r.ServiceResult != 0)
+                if (r.ServiceResult != SelnoRo.IntegrationService.Result.Successful)
                 {
                     return Hata(r.ServiceResultDescription + " (" + r.ServiceResult + ")");
                 }
@@ -2465,7 +2465,7 @@ internal static class EDonusum
                 {
                     var r = client.GetReceiptWithDate(oturum, p[0], p[1]);
                     if (r == null) return Hata("liste alinamadi");
-                    if (r.ServiceResult != 0)
+                    if (r.ServiceResult != SelnoRo.IntegrationService.Result.Successful)
                     {
                         return Hata(r.ServiceResultDescription + " (" + r.ServiceResult + ")");
                     }
@@ -2492,7 +2492,7 @@ internal static class EDonusum
                 if (ettn.Length == 0) return Hata("ETTN bos");
                 var r = client.GetReceipt(oturum, ettn, "UUID", IndirBicim);
                 if (r == null) return Hata("belge alinamadi");
-                if (r.ServiceResult != 0)
+                if (r.ServiceResult != SelnoRo.IntegrationService.Result.Successful)
                 {
                     return Hata(r.ServiceResultDescription + " (" + r.ServiceResult + ")");
                 }
@@ -2506,7 +2506,7 @@ internal static class EDonusum
                 // date is today.
                 var r = client.CancelReceipt(oturum, ettn, "UUID", tutar, DateTime.Today);
                 if (r == null) return Hata("yanit alinamadi");
-                if (r.ServiceResult != 0)
+                if (r.ServiceResult != SelnoRo.IntegrationService.Result.Successful)
                 {
                     return Hata(r.ServiceResultDescription + " (" + r.ServiceResult + ")");
                 }
@@ -2650,7 +2650,7 @@ internal static class EDonusum
                     {
                         return Hata("sorgu sonucu alinamadi");
                     }
-                    if (sonuc.ServiceResult != 0)
+                    if (sonuc.ServiceResult != EFaturaService.IntegrationService.Result.Successful)
                     {
                         return Hata(sonuc.ServiceResultDescription + " (" + sonuc.ServiceResult + ")");
                     }
