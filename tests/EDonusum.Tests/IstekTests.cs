@@ -1,6 +1,6 @@
 using Xunit;
 
-/// <summary>Job 10: the request checks that end before any server is asked.</summary>
+/// <summary>The request checks that end before any server is asked.</summary>
 public class IstekTests
 {
     [Fact]
