@@ -324,7 +324,6 @@ public class ZmMustahsil : ZmServis, IZmMustahsil
             string hata = depo.Iptal(b?.Tur == "eMustahsil" ? b : null, h);
             return hata == null ? null : m.UUID + ": " + hata;
         }).Where(s => s != null).ToArray();
-        if (uyarilar.Length > 0) throw new FaultException(string.Join(" | ", uyarilar));
-        return new(new M.CancelMMResponse { REQUEST_RETURN = new M.REQUEST_RETURNType() });
+        return new(new M.CancelMMResponse { REQUEST_RETURN = new M.REQUEST_RETURNType { RETURN_CODE = Kod(uyarilar), WARNINGS = uyarilar } });
     }
 }

@@ -147,7 +147,7 @@ public class ZalmezoTests
     public void ReddedilenMustahsilIptaliHataVerir()
     {
         string uuid = Gonder("eMustahsil", "EARSIVBELGE");
-        Hata(Zm("eMustahsil", "iptal", "beta", "ettn", uuid), uuid + ": Belgeyi yalniz gondereni iptal edebilir");
+        Hata(Zm("eMustahsil", "iptal", "beta", "ettn", uuid), "ZALMEZO yanit kodu 1: " + uuid + ": Belgeyi yalniz gondereni iptal edebilir");
         Assert.Equal("Gonderildi", Zm("eMustahsil", "durum", "alfa", "ettn", uuid).Cevap.Metin("mesaj"));
         Assert.Equal(0, Zm("eMustahsil", "iptal", "alfa", "ettn", uuid).Kod);
         Hata(Zm("eMustahsil", "iptal", "alfa", "ettn", uuid), uuid + ": Belge zaten iptal edilmis");
