@@ -552,6 +552,10 @@ internal static class EDonusum
                 var d = client.CheckDespatchState(oturum, ettn,
                     EIrsaliyeService.IntegrationService.Direction.Outgoing);
                 if (d == null) return Hata("durum bilgisi alinamadi");
+                if (d.ServiceResult != EIrsaliyeService.IntegrationService.Result.Successful)
+                {
+                    return Hata(d.ServiceResultDescription + " (" + d.ServiceResult + ")");
+                }
                 return Basarili(ettn, d.ServiceResultDescription);
             }
 
@@ -710,6 +714,10 @@ internal static class EDonusum
                 if (ettn.Length == 0) return Hata("ETTN bos");
                 var d = client.CheckInvoiceState(oturum, ettn);
                 if (d == null) return Hata("durum bilgisi alinamadi");
+                if (d.ServiceResult != EFaturaService.IntegrationService.Result.Successful)
+                {
+                    return Hata(d.ServiceResultDescription + " (" + d.ServiceResult + ")");
+                }
                 string aciklama = d.StatusDescription;
                 if (string.IsNullOrEmpty(aciklama)) aciklama = d.ServiceResultDescription;
                 // The status code is shown only when it is positive, for example "Onaylandi
@@ -2453,6 +2461,10 @@ internal static class EDonusum
                 if (ettn.Length == 0) return Hata("ETTN bos");
                 var d = client.CheckReceiptState(oturum, ettn);
                 if (d == null) return Hata("durum bilgisi alinamadi");
+                if (d.ServiceResult != SelnoRo.IntegrationService.Result.Successful)
+                {
+                    return Hata(d.ServiceResultDescription + " (" + d.ServiceResult + ")");
+                }
                 return Basarili(ettn, d.StatusDescription ?? d.ServiceResultDescription);
             }
 

@@ -67,6 +67,7 @@ public class DigitalPlanetTests
     public void GonderilenBelgeninDurumuOkunur(string tur, string durum)
     {
         Assert.Equal(durum, Durum("alfa", tur, Gonder(tur)));
+        Assert.Equal("Belge bulunamadi (Failed)", Calistir("alfa", tur, "durum", ("ettn", Ubl.Yeni())).Cevap.Metin("hata"));
     }
 
     [Theory]
