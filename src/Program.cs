@@ -1523,7 +1523,11 @@ internal static class EDonusum
             {
                 using (var okuyucu = new StreamReader(e.Response.GetResponseStream(), Encoding.UTF8))
                 {
-                    return okuyucu.ReadToEnd();
+                    // An error body is handed back only when it reads as a failure (an empty body
+                    // or an error page would read as success); otherwise the HTTP error stands.
+                    string hataGovde = okuyucu.ReadToEnd();
+                    string neden;
+                    if (!SpeOk(hataGovde, out neden)) return hataGovde;
                 }
             }
             throw;

@@ -141,6 +141,7 @@ public class SuperEntegratorTests
     public void GonderenIptalEder()
     {
         string uuid = Gonder("eMustahsil");
+        Assert.EndsWith("(404) Not Found.", Hata(Istek("eMustahsil", "iptal", false, "ettn", uuid, "url", sunucu.Adres + "/se")));
         Assert.Equal("Iptal edildi", Basarili(Istek("eMustahsil", "iptal", false, "ettn", uuid)).Metin("mesaj"));
         Assert.Equal("Iptal edildi", Basarili(Istek("eMustahsil", "durum", false, "ettn", uuid)).Metin("mesaj"));
     }
