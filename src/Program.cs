@@ -1265,9 +1265,9 @@ internal static class EDonusum
                     if (!SpeOk(cevapL, out neden)) return Hata(neden);
                     foreach (string r in Nesneler(cevapL, "eProducersReceipts"))
                     {
-                        string tt = Alan(r, "issueDate");
+                        string tarih = Alan(r, "issueDate");
                         // Only the first 10 chars of issueDate are kept, the yyyy-MM-dd part.
-                        if (tt.Length > 10) tt = tt.Substring(0, 10);
+                        if (tarih.Length > 10) tarih = tarih.Substring(0, 10);
                         string uuid = Alan(r, "producersReceiptUuid");
                         if (islem == "durum" && !string.Equals(uuid, ettn, StringComparison.OrdinalIgnoreCase))
                         {
@@ -1276,7 +1276,7 @@ internal static class EDonusum
                         satirlar.Add(Kayit(
                             "ettn", uuid,
                             "no", Alan(r, "documentId"),
-                            "tarih", tt,
+                            "tarih", tarih,
                             "gonderenVkn", Alan(r, "supplierId"),
                             "aliciVkn", Alan(r, "customerId"),
                             "unvan", Alan(r, "supplierTitle"),
@@ -1357,12 +1357,12 @@ internal static class EDonusum
                 if (!SpeOk(cevapL, out neden)) return Hata(neden);
                 foreach (string inv in Nesneler(cevapL, despatch ? "despatchAdviceList" : "invoiceList"))
                 {
-                    string tt = Alan(inv, "issueDate");
-                    if (tt.Length > 10) tt = tt.Substring(0, 10);
+                    string tarih = Alan(inv, "issueDate");
+                    if (tarih.Length > 10) tarih = tarih.Substring(0, 10);
                     satirlar.Add(Kayit(
                         "ettn", Alan(inv, despatch ? "despatchAdviceUUID" : "invoiceUUID"),
                         "no", Alan(inv, "documentId"),
-                        "tarih", tt,
+                        "tarih", tarih,
                         "gonderenVkn", Alan(inv, "supplierId"),
                         "aliciVkn", Alan(inv, "customerId"),
                         "unvan", islem == "gelen" ? Alan(inv, "supplierTitle") : Alan(inv, "customerTitle"),
